@@ -926,8 +926,10 @@ namespace GeneXus.Programs {
             n982SSot_Homologado = P00592_n982SSot_Homologado[0];
             A214SSotNumero = P00592_A214SSotNumero[0];
             n214SSotNumero = P00592_n214SSotNumero[0];
-            // The line is rebuilt from scratch for every row.
+            // The line is rebuilt from scratch for every row, and its visible cells are counted
+            // from 0.
             AV15TextFileLine = "";
+            AV25VisibleColumnCount = 0;
             // Per-row hook, called before the columns are written. The exit branch is taken only
             // if a routine in it raises returnInSub.
             S172 ();
@@ -945,9 +947,9 @@ namespace GeneXus.Programs {
                AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV232GXV2));
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
-                  // The blank test uses RTrim, so a line holding only spaces counts as empty and
-                  // gets no separator before the next cell.
-                  if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV15TextFileLine)) )
+                  // Every visible cell after the first one of the row gets a ';' before it, even
+                  // when the cells before it are blank, so each cell stays under its header.
+                  if ( AV25VisibleColumnCount > 0 )
                   {
                      AV15TextFileLine += ";";
                   }
@@ -1142,7 +1144,7 @@ namespace GeneXus.Programs {
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A302SSDTipoServicio, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
-                  // Counts every visible column written, for all rows together.
+                  // Counts the visible cells written so far in this row.
                   AV25VisibleColumnCount = (long)(AV25VisibleColumnCount+1);
                }
                AV232GXV2 = (int)(AV232GXV2+1);
