@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using GeneXus.Programs;
 using GeneXus.Security;
 using Xunit;
@@ -56,6 +58,39 @@ namespace Program.Tests
                 "AR;D2;16/03/24;        12;Emp B;;;;;;;;         4;;      1500;         0;;         0;         0;;;;;",
                 "AR;D1;15/03/24;        11;Emp A;;;;;;;;         3;;         0;         0;;         0;         0;;;;;Taller",
             }, csv.Lines);
+        }
+
+        [Fact]
+        public void AnotherProgramSubmitsTheExportToRunInTheBackground()
+        {
+            db.Row(1, "D1");
+            db.Row(2, "D2");
+            GxSignIn.SignIn(db.Context, "u3", "User Three", "jsonservicesalesdetailww_Execute");
+            db.Store("u3", ColumnsSelectorKey, ColumnsSelector("-tbCountry"));
+            Session(GridState(7, false, Filter("TFSSDOTNUMERO_SEL", "D2")));
+
+            new jsonservicesalesdetailwwexportcsv(db.Context).executeSubmit();
+
+            // The caller goes on; the file appears once the background run has written it.
+            for (int wait = 0; wait < 300 && !ExportFiles().Any(file => Lines(file) >= 2); wait++)
+            {
+                Thread.Sleep(100);
+            }
+            Csv csv = ReadExport();
+            Assert.Equal("Sistema;", csv.Lines[0].Substring(0, 8));
+            Assert.Equal(new[] { "D2" }, csv.Column("Número"));
+        }
+
+        private static int Lines(string file)
+        {
+            try
+            {
+                return File.ReadAllLines(file).Length;
+            }
+            catch (IOException)
+            {
+                return 0;
+            }
         }
 
         [Fact]
