@@ -49,9 +49,11 @@ namespace GeneXus.Application {
       public short Gx_err { get; set; }
       public HttpContext HttpContext { get; }
 
+      /// <summary>
+      /// The theme styles the pages that a program renders; this host renders none.
+      /// </summary>
       public void SetDefaultTheme( string theme )
       {
-         this.theme = theme;
       }
 
       public string GetCookie( string name )
@@ -169,7 +171,6 @@ namespace GeneXus.Application {
          physicalPath = caller.GetPhysicalPath();
       }
 
-      private string theme ;
       private IGxSession session ;
       private string physicalPath ;
       private Dictionary<string, string> cookies = new Dictionary<string, string>();

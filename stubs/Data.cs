@@ -221,6 +221,9 @@ namespace GeneXus.Data.NTier {
          Status = 101;
       }
 
+      /// <summary>
+      /// The text as SQLite keeps it: a fixed-width column (size) is not padded there.
+      /// </summary>
       public string getString( int id , int size )
       {
          return getVarchar(id);

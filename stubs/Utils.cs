@@ -193,11 +193,6 @@ namespace GeneXus.Utils {
    /// </summary>
    public abstract class GxUserType
    {
-      protected GxUserType( IGxContext context )
-      {
-         this.context = context;
-      }
-
       /// <summary>
       /// Reads the XML text into this object; an empty text changes nothing.
       /// </summary>
@@ -236,8 +231,6 @@ namespace GeneXus.Utils {
             }
          }
       }
-
-      protected IGxContext context ;
    }
 
    public interface IGxCollection

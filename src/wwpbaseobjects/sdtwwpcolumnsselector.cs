@@ -8,7 +8,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    public class SdtWWPColumnsSelector : GxUserType
    {
-      public SdtWWPColumnsSelector( IGxContext context ) : base(context)
+      public SdtWWPColumnsSelector( IGxContext context )
       {
          gxTpr_Columns = new GXBaseCollection<SdtWWPColumnsSelector_Column>(context);
       }

@@ -8,7 +8,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    public class SdtWWPColumnsSelector_Column : GxUserType
    {
-      public SdtWWPColumnsSelector_Column( IGxContext context ) : base(context)
+      public SdtWWPColumnsSelector_Column( IGxContext context )
       {
       }
 

@@ -7,7 +7,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    public class SdtWWPContext : GxUserType
    {
-      public SdtWWPContext( IGxContext context ) : base(context)
+      public SdtWWPContext( IGxContext context )
       {
       }
 

@@ -8,7 +8,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    public class SdtWWPGridState : GxUserType
    {
-      public SdtWWPGridState( IGxContext context ) : base(context)
+      public SdtWWPGridState( IGxContext context )
       {
          gxTpr_Filtervalues = new GXBaseCollection<SdtWWPGridState_FilterValue>(context);
          gxTpr_Dynamicfilters = new GXBaseCollection<SdtWWPGridState_DynamicFilter>(context);

@@ -7,7 +7,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    public class SdtWWPGridState_DynamicFilter : GxUserType
    {
-      public SdtWWPGridState_DynamicFilter( IGxContext context ) : base(context)
+      public SdtWWPGridState_DynamicFilter( IGxContext context )
       {
       }
 

@@ -7,7 +7,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    public class SdtWWPGridState_FilterValue : GxUserType
    {
-      public SdtWWPGridState_FilterValue( IGxContext context ) : base(context)
+      public SdtWWPGridState_FilterValue( IGxContext context )
       {
       }
 
