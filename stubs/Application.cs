@@ -3,10 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.IO;
 using System.Web;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Application {
