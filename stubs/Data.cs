@@ -2,7 +2,6 @@
 // database stand-in is SQLite through Mono.Data.Sqlite: the cursors' SQL Server text runs on it as
 // it is, but for string concatenation, which SQLite writes as ||.
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
